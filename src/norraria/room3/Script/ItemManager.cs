@@ -1627,7 +1627,7 @@ public class ItemManager : MonoBehaviour {
 	}
 
 	public void Push_About_Item_End() {
-		if (NoBack_In == 0) {
+		if (conect.GetComponent<MoveManager> ().NoBack_In == 0) {
 			Item_Panel.transform.localPosition=new Vector3(-500,0,0);
 			About_Item_Modori.SetActive(false);
 		}
