@@ -50,6 +50,16 @@ public class GameTest : IDisposable
         }
     }
 
+    // A puzzle that answers buttonNo = 1 on its last tap, and not before.
+    protected void SolvedByTheLastTapOnly(string taps)
+    {
+        int last = taps.LastIndexOf(' ');
+        Play(taps.Substring(0, last));
+        Xunit.Assert.Equal(0, buttonPassManager.buttonNo);
+        Play(taps.Substring(last));
+        Xunit.Assert.Equal(1, buttonPassManager.buttonNo);
+    }
+
     // What the stand-in writes (sounds, URLs, scenes) while these taps are played.
     protected string Output(string taps)
     {

@@ -48,11 +48,7 @@ public class JobTests : GameTest
     [InlineData("AAPush_Change9_1*3 AAPush_Change9_2*4 AAPush_Change9_3")]
     public void DialsTurnedToTheirAnswerSetButtonNo(string taps)
     {
-        int last = taps.LastIndexOf(' ');
-        Play(taps.Substring(0, last));
-        Assert.Equal(0, buttonPassManager.buttonNo);
-        Play(taps.Substring(last));
-        Assert.Equal(1, buttonPassManager.buttonNo);
+        SolvedByTheLastTapOnly(taps);
     }
 
     [Theory]
@@ -63,11 +59,7 @@ public class JobTests : GameTest
     [InlineData("Push_Omoteura_4 Push_Omoteura_4")]
     public void LampsSwitchedToTheirPatternSetButtonNo(string taps)
     {
-        int last = taps.LastIndexOf(' ');
-        Play(taps.Substring(0, last));
-        Assert.Equal(0, buttonPassManager.buttonNo);
-        Play(taps.Substring(last));
-        Assert.Equal(1, buttonPassManager.buttonNo);
+        SolvedByTheLastTapOnly(taps);
     }
 
     [Fact]
@@ -88,11 +80,7 @@ public class JobTests : GameTest
     [InlineData("Push_Iroiro3_1*3 Push_Iroiro3_2*5 Push_Iroiro3_3*5 Push_Iroiro3_4*5")]
     public void ColoursTurnedToTheirAnswerSetButtonNo(string taps)
     {
-        int last = taps.LastIndexOf(' ');
-        Play(taps.Substring(0, last));
-        Assert.Equal(0, buttonPassManager.buttonNo);
-        Play(taps.Substring(last));
-        Assert.Equal(1, buttonPassManager.buttonNo);
+        SolvedByTheLastTapOnly(taps);
     }
 
     [Theory]

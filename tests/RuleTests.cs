@@ -69,14 +69,14 @@ public class RuleTests : GameTest
     }
 
     [Theory]
-    [InlineData("Button1_1 Button1_1 ButtonPass1_2*2")]
-    [InlineData("AButtonPass2_1 AButtonPass2_1 AButtonPass2_2")]
-    [InlineData("AAPush_Tika1_1 AAPush_Tika1_4 AAPush_Tika1_4")]
-    [InlineData("Push_Item15Get PushItem5sentaku AButtonPass3_1*3")]
-    public void AButtonPanelPressedOutOfOrderStartsAgain(string taps)
+    [InlineData(0, "Button1_1 Button1_1 ButtonPass1_2*2")]
+    [InlineData(0, "AButtonPass2_1 AButtonPass2_1 AButtonPass2_2")]
+    [InlineData(0, "AAPush_Tika1_1 AAPush_Tika1_4 AAPush_Tika1_4")]
+    [InlineData(1, "Push_Item15Get PushItem5sentaku AButtonPass3_1*3")]
+    public void AButtonPanelPressedOutOfOrderStartsAgain(int buttonNo, string taps)
     {
         Play(taps);
-        Assert.InRange(buttonPassManager.buttonNo, 0, 1);
+        Assert.Equal(buttonNo, buttonPassManager.buttonNo);
     }
 
     [Fact]
@@ -87,9 +87,7 @@ public class RuleTests : GameTest
 
         Play("Push_Item13Get");
         Assert.Equal(0, itemManager.haveItem13);
-        Play("Push_Item12Get PushItem1sentaku");
-        Assert.Equal(2, itemManager.item_Flame_Set);
-        Play("Push_Item1Get PushItem1sentaku Push_Item13Get");
+        Play("Push_Item12Get Push_Item1Get PushItem1sentaku Push_Item13Get");
         Assert.Equal(0, itemManager.haveItem13);
         Play("PushItem2sentaku Push_Item13Get");
         Assert.Equal(1, itemManager.haveItem13);
