@@ -16,7 +16,7 @@ public static class Scene
     public static List<GameObject> placeholders = new List<GameObject>();
     public static Action afterFrame;
 
-    const BindingFlags OwnFields = BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly;
+    const BindingFlags OwnMembers = BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly;
 
     public static void Load(string prefsPath)
     {
@@ -47,7 +47,7 @@ public static class Scene
 
     static void Fill(MonoBehaviour script)
     {
-        FieldInfo[] fields = script.GetType().GetFields(OwnFields);
+        FieldInfo[] fields = script.GetType().GetFields(OwnMembers);
         foreach (FieldInfo field in fields)
         {
             object value = field.GetValue(script);
@@ -109,7 +109,7 @@ public static class Scene
 
     static Sprite[] Sprites(MonoBehaviour script, string name)
     {
-        FieldInfo field = script.GetType().GetField(name, OwnFields);
+        FieldInfo field = script.GetType().GetField(name, OwnMembers);
         return field == null ? null : (Sprite[])field.GetValue(script);
     }
 
@@ -123,7 +123,7 @@ public static class Scene
 
     static void Call(MonoBehaviour script, string methodName)
     {
-        MethodInfo method = script.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic);
+        MethodInfo method = script.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
         if (method != null)
         {
             method.Invoke(script, null);
@@ -157,7 +157,7 @@ public static class Scene
         bool found = false;
         foreach (MonoBehaviour script in scripts)
         {
-            MethodInfo method = script.GetType().GetMethod(methodName, OwnFields, Type.EmptyTypes);
+            MethodInfo method = script.GetType().GetMethod(methodName, OwnMembers, Type.EmptyTypes);
             if (method != null)
             {
                 method.Invoke(script, null);
