@@ -36,6 +36,26 @@ public class JobTests : GameTest
         Assert.Equal(new Vector3(-2800, 716, 0), Position(moveManager.move));
         Play("ATuru AAABack2 PushButtonBack");
         Assert.Equal(new Vector3(0, 716, 0), Position(moveManager.move));
+
+        Play("AAABack2 AAAGoban PushButtonBack");
+        Assert.Equal(new Vector3(0, 1916, 0), Position(moveManager.move));
+        Play("ATuru PushButtonBack");
+        Assert.Equal(new Vector3(-2800, 716, 0), Position(moveManager.move));
+    }
+
+    [Theory]
+    [InlineData("AAAGoban", 0, 1316)]
+    [InlineData("AAAGobanup", -2800, 3116)]
+    [InlineData("AACandlepass", -5600, 1916)]
+    [InlineData("AAKakure", -4200, 2516)]
+    [InlineData("AAIke", -4200, 2516)]
+    [InlineData("AANIWA2", -4900, 1916)]
+    [InlineData("AAWagasa", -6300, 1916)]
+    [InlineData("AAWagasa1", -7700, 1916)]
+    public void BackFromASpotGoesToTheViewItIsOn(string spot, int x, int y)
+    {
+        Play(spot + " PushButtonBack");
+        Assert.Equal(new Vector3(x, y, 0), Position(moveManager.move));
     }
 
     [Theory]

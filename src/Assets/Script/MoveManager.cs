@@ -1207,7 +1207,7 @@ public class MoveManager : MonoBehaviour {
         {
             wallNo = "WALL_LEFT";
         }
-        else if (wallNo == "GOBAN" || wallNo == "WAGASAPASSUP")
+        else if (wallNo == "WAGASAPASSUP")
         {
             wallNo = "WAGASAPASS";
         }
@@ -1227,7 +1227,7 @@ public class MoveManager : MonoBehaviour {
         {
             wallNo = "DESK";
         }
-        else if (wallNo == "SAIKOROPASSUP" || wallNo == "CANDLEPASS" || wallNo == "CANDLEPASSOPEN")
+        else if (wallNo == "SAIKOROPASSUP")
         {
             wallNo = "SAIKOROPASS";
         }
@@ -1249,7 +1249,7 @@ public class MoveManager : MonoBehaviour {
         {
             wallNo = "HEKOMIOPEN";
         }
-        else if (wallNo == "KUSIPASSUP" || wallNo == "KAKURE")
+        else if (wallNo == "KUSIPASSUP")
         {
             wallNo = "KUSIPASS";
         }
@@ -1257,7 +1257,7 @@ public class MoveManager : MonoBehaviour {
         {
             wallNo = "KAKEZIKUSP";
         }
-        else if (wallNo == "HUEUP" || wallNo == "IKE")
+        else if (wallNo == "HUEUP")
         {
             wallNo = "HUE";
         }
@@ -1274,7 +1274,7 @@ public class MoveManager : MonoBehaviour {
         {
             wallNo = "GENKAN";
         }
-        else if (wallNo == "GETAPASSUP" || wallNo == "WAGASA")
+        else if (wallNo == "GETAPASSUP")
         {
             wallNo = "GETAPASS";
         }
@@ -1295,7 +1295,7 @@ public class MoveManager : MonoBehaviour {
         {
             wallNo = "OHAZIKIPASS";
         }
-        else if (wallNo == "KENPASSUP" || wallNo == "NIWA2")
+        else if (wallNo == "KENPASSUP")
         {
             wallNo = "KENPASS";
         }
@@ -1312,7 +1312,7 @@ public class MoveManager : MonoBehaviour {
         {
             wallNo = "NIWA1";
         }
-        else if (wallNo == "TAKEUP" || wallNo == "WAGASA1")
+        else if (wallNo == "TAKEUP")
         {
             wallNo = "TAKE";
         }
@@ -1355,7 +1355,7 @@ public class MoveManager : MonoBehaviour {
         {
             wallNo = "IKEHIKI";
         }
-        else if (wallNo == "HIRAGANAPASSUP" || wallNo == "GOBANUP" || wallNo == "GENKANPASS")
+        else if (wallNo == "HIRAGANAPASSUP" || wallNo == "GENKANPASS")
         {
             wallNo = "HIRAGANAPASS";
         }
