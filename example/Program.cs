@@ -13,7 +13,7 @@ public static class Program
 
     public static void Main()
     {
-        string prefsPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Tanabata", "PlayerPrefs.txt");
+        string prefsPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify), "Tanabata", "PlayerPrefs.txt");
         Directory.CreateDirectory(Path.GetDirectoryName(prefsPath));
         Scene.Load(prefsPath);
         shown = Shown();
