@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// One test for each job of shared/JOBS.md.
+// One test for each job that the scripts offer.
 public class JobTests : GameTest
 {
     [Fact]

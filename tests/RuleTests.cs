@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// The rules that the jobs rest on, and the mends of issue 4.
+// The rules that the jobs rest on.
 public class RuleTests : GameTest
 {
     [Theory]
