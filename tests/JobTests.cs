@@ -52,6 +52,7 @@ public class JobTests : GameTest
     [InlineData("AANIWA2", -4900, 1916)]
     [InlineData("AAWagasa", -6300, 1916)]
     [InlineData("AAWagasa1", -7700, 1916)]
+    [InlineData("AKabetana", -11900, 716)]
     public void BackFromASpotGoesToTheViewItIsOn(string spot, int x, int y)
     {
         Play(spot + " PushButtonBack");

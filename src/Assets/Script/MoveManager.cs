@@ -1231,7 +1231,7 @@ public class MoveManager : MonoBehaviour {
         {
             wallNo = "SAIKOROPASS";
         }
-        else if (wallNo == "HEKOMIPASS" || wallNo == "HEKOMIOPEN" || wallNo == "HUE" || wallNo == "KABETANA" 
+        else if (wallNo == "HEKOMIPASS" || wallNo == "HEKOMIOPEN" || wallNo == "HUE" 
             || wallNo == "KENPASS" || wallNo == "KENPASSOPEN")
         {
             wallNo = "HEKOMI";
