@@ -170,9 +170,10 @@ public static class Scene
     // A typed line: "wait N" lets N seconds pass; a method's name taps it, and a second passes.
     public static void Play(string line)
     {
-        if (line.StartsWith("wait "))
+        float seconds;
+        if (line.StartsWith("wait ") && float.TryParse(line.Substring(5), NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
         {
-            Wait(float.Parse(line.Substring(5), CultureInfo.InvariantCulture));
+            Wait(seconds);
         }
         else if (Tap(line))
         {

@@ -22,6 +22,7 @@ public class JobTests : GameTest
     [Fact]
     public void LookAroundTurnsToWallsAndSpotsAndGoesBack()
     {
+        Scene.Play("wait x");
         Play("PushButtonLeft");
         Assert.Equal(new Vector3(0, 1916, 0), Position(moveManager.move));
         Play("ATigai Button1_1");
